@@ -14,8 +14,7 @@ using GeneXus.Data.NTier.ADO;
 					   {
 						 cursorDefinitions();
 						 // Always empty; any cursor index would be out of range.
-						 ICursor[] cursors = new ICursor[0];
-						 return cursors;
+						 return new ICursor[0];
 					   }
 
 					   private void cursorDefinitions( )

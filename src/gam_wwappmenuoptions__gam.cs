@@ -13,8 +13,7 @@ using GeneXus.Data.NTier.ADO;
 					   public ICursor[] getCursors( )
 					   {
 						 cursorDefinitions();
-						 ICursor[] cursors = new ICursor[0];
-						 return cursors;
+						 return new ICursor[0];
 					   }
 
 					   private void cursorDefinitions( )
